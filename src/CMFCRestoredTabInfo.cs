@@ -1,0 +1,15 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+[StructLayout( LayoutKind.Sequential, Size = 32 )]
+[NativeCppClass]
+unsafe struct CMFCRestoredTabInfo
+{
+    private long value;
+
+    [SpecialName]
+    public static void Destroy(CMFCRestoredTabInfo* instance)
+    {
+        Module1.dsf((ATL.NativeHandle*)instance);
+    }
+}

@@ -1,0 +1,7 @@
+namespace Solvania.Renvevel.Runtime
+{
+    public class InternalUtilities
+    {
+        public InternalUtilities() { }
+    }
+}

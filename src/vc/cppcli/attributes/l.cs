@@ -1,0 +1,19 @@
+using System;
+
+namespace vc
+{
+    namespace cppcli
+    {
+        namespace attributes
+        {
+            namespace l
+            {
+                [AttributeUsage( AttributeTargets.Assembly, AllowMultiple = true )]
+                internal class CppInlineNamespaceAttribute : Attribute
+                {
+                    public CppInlineNamespaceAttribute(string ns) { }
+                }
+            }
+        }
+    }
+}
