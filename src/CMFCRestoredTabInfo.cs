@@ -10,6 +10,6 @@ unsafe struct CMFCRestoredTabInfo
     [SpecialName]
     public static void Destroy(CMFCRestoredTabInfo* instance)
     {
-        Module1.dsf((ATL.NativeHandle*)instance);
+        Module1.cstringDestroy((ATL.NativeHandle*)instance);
     }
 }

@@ -12,7 +12,7 @@ namespace ATL
         [SpecialName]
         public static void Destroy(ATL.NativeHandle* instance)
         {
-            Module1.dsf(instance);
+            Module1.cstringDestroy(instance);
         }
 
     }

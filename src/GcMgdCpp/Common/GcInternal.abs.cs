@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Specialized;
+using System.Linq;
+using System.Runtime.InteropServices;
 using System.Windows;
 using Solvania.Renvevel.Runtime;
 
@@ -14,15 +16,29 @@ namespace Solvania.Renvevel.Internal
             byte* native = (byte*)bytePtr.ToPointer();          
             StringCollection ret = new StringCollection();
             ret.Add(buildString(native));
-            while (native[0] != 0 || native[1] != 0)
+            native += ret[0].Length * 2;
+            while (native[2] != 0 || native[3] != 0)
             {
-                sbyte* utf16ptr = (sbyte*)(native + 2);
+                char* utf16ptr = (char*)(native + 2);
                 string test = new string(utf16ptr);
                 int len = test.Length;
                 ret.Add(test);
                 native = (byte*)(native+2) + len*2;
             }
             return ret;
+        }
+
+        // Reads one null-terminated UTF-16 string
+        internal static unsafe string buildString(byte* native)
+        {
+            return new string((char*)native);
+        }
+
+        // Lays the strings out natively, each null-terminated, the list ended by an empty string
+        internal static NativeRef ConstructICollectionS(StringCollection strColl)
+        {
+            var native = Marshal.StringToHGlobalUni(string.Concat(strColl.Cast<string>().Select(s => s + "\0")));
+            return new NativeRef(native, strColl);
         }
 
         // Either takes a StringCollection or an RxObject that can be Queried for a StringCollection

@@ -1,0 +1,7 @@
+public enum EHcGalleryDisplayMode
+{
+    Hc_GalleryDisplayModeRow,
+    Hc_GalleryDisplayModeColumn,
+    Hc_GalleryDisplayModeFlat,
+    Hc_GalleryDisplayModeTabbed
+}

@@ -1,0 +1,8 @@
+public enum EHcRibbonButtonStyle
+{
+    HcRibbonButtonStyleImageAboveText,
+    HcRibbonButtonStyleImageOnly,
+    HcRibbonButtonStyleTextOnly,
+    HcRibbonButtonStyleImageBelowText,
+    HcRibbonButtonStyleSmallWithText
+}

@@ -1,0 +1,5 @@
+public enum EHcRibbonSeparatorStyle
+{
+    Hc_RibbonSeparatorStyleLine,
+    Hc_RibbonSeparatorStyleSpace
+}

@@ -1,0 +1,8 @@
+public enum EHcRibbonSplitButtonBehavior
+{
+    HcRibbonSplitButtonDefaultCommand,
+    HcRibbonSplitButtonActionButton,
+    HcRibbonSplitButtonFlyoutActivate,
+    HcRibbonSplitButtonFlyoutShowOptions,
+    HcRibbonSplitButtonMRULIstTop
+}

@@ -1,0 +1,6 @@
+public enum EHcRibbonSplitButtonListStyle
+{
+    HcRibbonSplitButtonListTop,
+    HcRibbonSplitButtonListVertical,
+    HcRibbonSplitButtonListHorizontal
+}

@@ -1,0 +1,7 @@
+namespace GcCm
+{
+    enum DialogTabs
+    {
+        kACITab
+    }
+}

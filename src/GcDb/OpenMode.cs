@@ -1,0 +1,7 @@
+namespace GcDb
+{
+    enum OpenMode
+    {
+        kForRead
+    }
+}

@@ -1,0 +1,7 @@
+namespace GcDb
+{
+    enum reservedStringEnumType
+    {
+        kByLayer
+    }
+}

@@ -1,0 +1,14 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+[StructLayout( LayoutKind.Sequential, Size = 8 )]
+[NativeCppClass]
+unsafe struct GcDbHatch
+{
+    private long value;
+
+    internal enum HatchObjectType
+    {
+        kHatchObject
+    }
+}

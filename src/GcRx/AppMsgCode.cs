@@ -1,0 +1,7 @@
+namespace GcRx
+{
+    enum AppMsgCode
+    {
+        kInitAppMsg
+    }
+}

@@ -1,0 +1,7 @@
+namespace GcRx
+{
+    enum AppRetCode
+    {
+        kRetOK
+    }
+}

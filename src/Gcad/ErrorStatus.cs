@@ -1,0 +1,7 @@
+namespace Gcad
+{
+    enum ErrorStatus
+    {
+        eOk
+    }
+}

@@ -1,0 +1,12 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace Gdiplus
+{
+    [StructLayout( LayoutKind.Sequential, Size = 8 )]
+    [NativeCppClass]
+    unsafe struct GpStringFormat
+    {
+        private long value;
+    }
+}

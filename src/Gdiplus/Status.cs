@@ -1,0 +1,7 @@
+namespace Gdiplus
+{
+    enum Status
+    {
+        Ok
+    }
+}

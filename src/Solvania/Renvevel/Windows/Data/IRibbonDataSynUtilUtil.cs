@@ -1,0 +1,6 @@
+namespace Solvania.Renvevel.Windows.Data
+{
+    public interface IRibbonDataSynUtilUtil
+    {
+    }
+}

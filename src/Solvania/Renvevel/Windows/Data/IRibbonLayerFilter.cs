@@ -1,0 +1,7 @@
+namespace Solvania.Renvevel.Windows.Data
+{
+    public interface IRibbonLayerFilter
+    {
+        void SetCurLayerFliterName(string name);
+    }
+}

@@ -1,0 +1,7 @@
+namespace Solvania.Renvevel.Windows.Data
+{
+    public interface IRibbonSysMenu
+    {
+        void SetMenuStatus(bool isShow);
+    }
+}

@@ -1,0 +1,4 @@
+enum __scrt_native_startup_state
+{
+    uninitialized
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    enum Progress
+    {
+        NotStarted
+    }
+}

@@ -1,0 +1,12 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace u
+{
+    [StructLayout( LayoutKind.Sequential, Size = 8 )]
+    [NativeCppClass]
+    unsafe struct __clr_placement_new_t
+    {
+        private long value;
+    }
+}
