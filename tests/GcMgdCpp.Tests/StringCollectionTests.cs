@@ -1,5 +1,7 @@
+using System;
 using System.Collections.Specialized;
 using System.Linq;
+using System.Runtime.InteropServices;
 using Solvania.Renvevel.Internal;
 using Xunit;
 
@@ -15,6 +17,17 @@ namespace GcMgdCpp.Tests
             var back = Common.FromIStringCollection(Common.ToIStringCollection(strings));
 
             Assert.Equal(new[] { "Layer0", "Défaut", "X", "Hatch 1" }, back.Cast<string>());
+        }
+
+        [Fact]
+        public void AnRxObjectGivesItsNativeStrings()
+        {
+            var rxObject = Marshal.AllocHGlobal(IntPtr.Size);
+            Marshal.WriteIntPtr(rxObject, Marshal.StringToHGlobalUni("Walls\0Doors\0"));
+
+            var back = Common.FromIStringCollection(Common.ToIStringCollection(new RxObject(rxObject)));
+
+            Assert.Equal(new[] { "Walls", "Doors" }, back.Cast<string>());
         }
     }
 }
