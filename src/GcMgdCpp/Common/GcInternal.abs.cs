@@ -37,7 +37,7 @@ namespace Solvania.Renvevel.Internal
         // Lays the strings out natively, each null-terminated, the list ended by an empty string
         internal static NativeRef ConstructICollectionS(StringCollection strColl)
         {
-            var native = Marshal.StringToHGlobalUni(string.Concat(strColl.Cast<string>().Select(s => s + "\0")));
+            var native = Marshal.StringToHGlobalUni(string.Concat(strColl.Cast<string>().Select(s => s + "\0")) + "\0");
             return new NativeRef(native, strColl);
         }
 
