@@ -2127,7 +2127,7 @@ internal unsafe partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool dqq()
     {
-        return isDefaultDomain;
+        return AppDomain.CurrentDomain.IsDefaultAppDomain();
     }
     [SecurityCritical]
     internal static void dqt()
@@ -2137,7 +2137,7 @@ internal unsafe partial class Module1
     [SecurityCritical]
     internal static void drh(global::b.LanguageSupport* e)
     {
-        isDefaultDomain = AppDomain.CurrentDomain.IsDefaultAppDomain();
+        isDefaultDomain = dqq();
         if (isDefaultDomain)
             initializeDefaultAppDomain(e);
         cfd = _initatexit_app_domain() != 0;
