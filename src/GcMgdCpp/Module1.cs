@@ -882,7 +882,8 @@ internal unsafe partial class Module1
         var result = *(ulong*)e;
         if (result != 0)
         {
-            databasePtrRefer(e, (GcDbDatabase*)result);
+            gcrxRelease((GcRxObject*)result);
+            *(ulong*)e = (ulong)(void*)0u;
         }
     }
     internal static GcGePoint3d* gripDataPoint(GcDbGripData* e)
@@ -1101,7 +1102,7 @@ internal unsafe partial class Module1
     internal static int intAdd(int* ptResult, int tLeft, int tRight)
     {
         var result = 0U;
-        if (2147483647 - tLeft < tRight)
+        if (tLeft < 0 ? -2147483648 - tLeft > tRight : 2147483647 - tLeft < tRight)
         {
             result = 2147942934U;
         }

@@ -17,6 +17,7 @@ namespace GcMgdCpp.Tests
             var back = Common.FromIStringCollection(Common.ToIStringCollection(strings));
 
             Assert.Equal(new[] { "Layer0", "Défaut", "X", "Hatch 1" }, back.Cast<string>());
+            Assert.Empty(Common.FromIStringCollection(Common.ToIStringCollection(new StringCollection())));
         }
 
         [Fact]

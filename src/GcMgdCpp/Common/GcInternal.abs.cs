@@ -15,6 +15,8 @@ namespace Solvania.Renvevel.Internal
             var bytePtr = NativeRef.UnBox<StringCollection>(NativeRef.GetNative(inPtr));
             byte* native = (byte*)bytePtr.ToPointer();          
             StringCollection ret = new StringCollection();
+            if (native[0] == 0 && native[1] == 0)
+                return ret;
             ret.Add(buildString(native));
             native += ret[0].Length * 2;
             while (native[2] != 0 || native[3] != 0)
