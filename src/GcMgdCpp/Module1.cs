@@ -33,23 +33,23 @@ internal unsafe partial class Module1
     [FixedAddressValueType]
     internal static global::b.Progress perProcessProgress;
     [FixedAddressValueType]
-    internal static GcRxModule* btt;
+    internal static GcRxModule* moduleObject;
     [FixedAddressValueType]
-    internal static delegate*<void>* cdq;
+    internal static delegate*<void>* __onexitbegin_m;
     [FixedAddressValueType]
-    internal static delegate*<void>* cdu;
+    internal static delegate*<void>* __onexitend_m;
     [FixedAddressValueType]
-    internal static ulong cdr;
+    internal static ulong __exit_list_size;
     [FixedAddressValueType]
-    internal static bool cfb;
+    internal static bool moduleInitialized;
     [FixedAddressValueType]
-    internal static bool cfd;
+    internal static bool initializedPerAppDomain;
     [FixedAddressValueType]
-    internal static bool cfg;
+    internal static bool initializedNative;
     [FixedAddressValueType]
-    internal static bool cfj;
+    internal static bool initializedPerProcess;
     [FixedAddressValueType]
-    internal static int cfe;
+    internal static int appDomainCount;
     [FixedAddressValueType]
     internal static uint __scrt_native_dllmain_reason;
     [FixedAddressValueType]
@@ -1445,12 +1445,12 @@ internal unsafe partial class Module1
     }
     internal static GcRxModule* gcrxCreateModuleObject(HINSTANCE__** hModule)
     {
-        if (btt == null)
+        if (moduleObject == null)
         {
-            btt = (GcRxModule*)dbc(*hModule);
+            moduleObject = (GcRxModule*)dbc(*hModule);
             *hModule = null;
         }
-        return btt;
+        return moduleObject;
     }
     internal static void gcrxGetApiVersion(int* nMajorVersion, int* nMinorVersion, int* nMajorBuildVersion, int* nMinorBuildVersion)
     {
@@ -1461,7 +1461,7 @@ internal unsafe partial class Module1
     }
     internal static void deleteModuleObject()
     {
-        btt = null;
+        moduleObject = null;
     }
     internal static void extendModuleRelease(adm* e)
     {
@@ -1902,18 +1902,18 @@ internal unsafe partial class Module1
             return null;
     }
     [SecurityCritical, DebuggerStepThrough]
-    internal static void dpv(object value)
+    internal static void allocLockHandle(object value)
     {
         lockHandle = GCHandle.ToIntPtr(GCHandle.Alloc(value)).ToPointer();
     }
     [SecurityCritical, DebuggerStepThrough]
-    internal static object dpw()
+    internal static object getLockObject()
     {
         var handle = getLockHandle();
         return (handle != null) ? ((GCHandle)handle).Target : null;
     }
     [SecurityCritical, DebuggerStepThrough]
-    internal static void dpx()
+    internal static void freeLockHandle()
     {
         ((GCHandle)getLockHandle()).Free();
         lockHandle = null;
@@ -1922,13 +1922,13 @@ internal unsafe partial class Module1
     internal static void setLockObject(object value)
     {
         lockHandle = null;
-        dpv(value);
+        allocLockHandle(value);
     }
     [SecurityCritical, DebuggerStepThrough]
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool lockExists()
     {
-        return (((dpw() != null) ? 1 : 0)) != 0;
+        return (((getLockObject() != null) ? 1 : 0)) != 0;
     }
     [SecurityCritical, DebuggerStepThrough]
     internal static void addLockRef()
@@ -1946,18 +1946,18 @@ internal unsafe partial class Module1
         lockRefCount += -1;
         if (lockRefCount == 0)
         {
-            dpx();
+            freeLockHandle();
         }
     }
     [DebuggerStepThrough, SecurityCritical]
     internal static void enterLock()
     {
-        Monitor.Enter(dpw());
+        Monitor.Enter(getLockObject());
     }
     [SecurityCritical, DebuggerStepThrough]
     internal static void exitLock()
     {
-        Monitor.Exit(dpw());
+        Monitor.Exit(getLockObject());
     }
     [DebuggerStepThrough, SecurityCritical]
     [return: MarshalAs(UnmanagedType.U1)]
@@ -2003,9 +2003,9 @@ internal unsafe partial class Module1
         if (((((initializeLock()) ? 1 : 0)) != 0) == flag)
         {
             var hglobal = Marshal.AllocHGlobal(256);
-            cdq = (delegate*<void>*)(EncodePointer((void*)(hglobal).ToPointer()));
-            cdu = cdq;
-            cdr = 32u;
+            __onexitbegin_m = (delegate*<void>*)(EncodePointer((void*)(hglobal).ToPointer()));
+            __onexitend_m = __onexitbegin_m;
+            __exit_list_size = 32u;
             result = 1;
         }
         return result;
@@ -2026,23 +2026,23 @@ internal unsafe partial class Module1
     [SecurityCritical, DebuggerStepThrough]
     internal static int _atexit_m(delegate*<void> func)
     {
-        var begin = (delegate*<void>*)DecodePointer(cdq);
-        var end = (delegate*<void>*)DecodePointer(cdu);
-        if ((ulong)(end - begin) == cdr)
+        var begin = (delegate*<void>*)DecodePointer(__onexitbegin_m);
+        var end = (delegate*<void>*)DecodePointer(__onexitend_m);
+        if ((ulong)(end - begin) == __exit_list_size)
         {
-            begin = (delegate*<void>*)Marshal.ReAllocHGlobal(new IntPtr(begin), new IntPtr((long)cdr * 16)).ToPointer();
-            end = begin + cdr;
-            cdr *= 2;
-            cdq = (delegate*<void>*)EncodePointer(begin);
+            begin = (delegate*<void>*)Marshal.ReAllocHGlobal(new IntPtr(begin), new IntPtr((long)__exit_list_size * 16)).ToPointer();
+            end = begin + __exit_list_size;
+            __exit_list_size *= 2;
+            __onexitbegin_m = (delegate*<void>*)EncodePointer(begin);
         }
         *end = (delegate*<void>)EncodePointer(func);
-        cdu = (delegate*<void>*)EncodePointer(end + 1);
+        __onexitend_m = (delegate*<void>*)EncodePointer(end + 1);
         return 0;
     }
     [SecurityCritical]
     internal static void _exit_callback()
     {
-        runOnExitList(ref cdq, ref cdu);
+        runOnExitList(ref __onexitbegin_m, ref __onexitend_m);
     }
     [SecurityCritical]
     internal static void _app_exit_callback()
@@ -2113,44 +2113,44 @@ internal unsafe partial class Module1
     [SecuritySafeCritical]
     internal static bool needsInitialization()
     {
-        return 0 != ((((dqp() && !cfd) || (dqq() && !cfj && __scrt_current_native_startup_state == __scrt_native_startup_state.uninitialized)) ? 1 : 0));
+        return 0 != ((((isSafeForManagedCode() && !initializedPerAppDomain) || (isDefaultAppDomain() && !initializedPerProcess && __scrt_current_native_startup_state == __scrt_native_startup_state.uninitialized)) ? 1 : 0));
     }
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool isInitialized()
     {
-        return cfb;
+        return moduleInitialized;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool dqp()
+    internal static bool isSafeForManagedCode()
     {
         return __scrt_is_safe_for_managed_code();
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool dqq()
+    internal static bool isDefaultAppDomain()
     {
         return AppDomain.CurrentDomain.IsDefaultAppDomain();
     }
     [SecurityCritical]
-    internal static void dqt()
+    internal static void initializePerProcess()
     {
-        cfj = _initatexit_m() != 0;
+        initializedPerProcess = _initatexit_m() != 0;
     }
     [SecurityCritical]
-    internal static void drh(global::b.LanguageSupport* e)
+    internal static void initializeModule(global::b.LanguageSupport* e)
     {
-        isDefaultDomain = dqq();
+        isDefaultDomain = isDefaultAppDomain();
         if (isDefaultDomain)
             initializeDefaultAppDomain(e);
-        cfd = _initatexit_app_domain() != 0;
+        initializedPerAppDomain = _initatexit_app_domain() != 0;
         registerUnloadEvents(e);
         initialized = 1;
-        cfb = true;
+        moduleInitialized = true;
     }
     [SecurityCritical]
-    internal static void drk()
+    internal static void uninitializeModule()
     {
         exitCallback(null);
-        cfb = false;
+        moduleInitialized = false;
     }
     internal static void clearInitialized()
     {
@@ -2184,7 +2184,7 @@ internal unsafe partial class Module1
     internal static void initializeDefaultAppDomain(global::b.LanguageSupport* e)
     {
         gcrootSet((aqh*)e, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
-        dqt();
+        initializePerProcess();
     }
     [DebuggerStepThrough, SecurityCritical]
     internal static void registerUnloadEvents(global::b.LanguageSupport* e)
@@ -2201,14 +2201,14 @@ internal unsafe partial class Module1
     internal static int exitCallback(void* cookie)
     {
         _exit_callback();
-        cfd = false;
-        if (cfg)
+        initializedPerAppDomain = false;
+        if (initializedNative)
         {
             _cexit();
             __scrt_current_native_startup_state = __scrt_native_startup_state.uninitialized;
-            cfg = false;
+            initializedNative = false;
         }
-        cfj = false;
+        initializedPerProcess = false;
         return 0;
     }
     [SecurityCritical, ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success), PrePrepareMethod]
@@ -2216,11 +2216,11 @@ internal unsafe partial class Module1
     {
         if (initialized != 0 && Interlocked.Exchange(ref uninitialized, 1) == 0)
         {
-            var ifZero = Interlocked.Decrement(ref cfe) == 0;
+            var ifZero = Interlocked.Decrement(ref appDomainCount) == 0;
             runAppExitCallbacks();
             if (((((ifZero) ? 1 : 0)) != 0) != false)
             {
-                drk();
+                uninitializeModule();
             }
         }
     }
@@ -2229,11 +2229,11 @@ internal unsafe partial class Module1
     {
         try
         {
-            var ifZero = Interlocked.Decrement(ref cfe) == 0;
+            var ifZero = Interlocked.Decrement(ref appDomainCount) == 0;
             runAppExitCallbacks();
             if (((((ifZero) ? 1 : 0)) != 0) != false)
             {
-                drk();
+                uninitializeModule();
             }
         }
         catch (Exception ex)
@@ -2270,10 +2270,10 @@ internal unsafe partial class Module1
             }
             finally
             {
-                Interlocked.Increment(ref cfe);
+                Interlocked.Increment(ref appDomainCount);
                 defaultCompleted = true;
             }
-            drh(e);
+            initializeModule(e);
         }
         catch (Exception ex)
         {
