@@ -244,11 +244,11 @@ internal unsafe partial class Module1
     internal static extern ATL.NativeHandle* cstringAssign(ATL.NativeHandle* p0, ATL.NativeHandle* p1);
     [DllImport("gcad", CallingConvention = CallingConvention.Cdecl, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static extern bool cstringIsEmpty(ATL.lj* p0);
+    internal static extern bool cstringIsEmpty(ATL.CSimpleStringT* p0);
     [DllImport("gcad", CallingConvention = CallingConvention.Cdecl, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern int cstringLength(ATL.lj* p0);
+    internal static extern int cstringLength(ATL.CSimpleStringT* p0);
     [DllImport("gcad", CallingConvention = CallingConvention.Cdecl, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern char* cstringText(ATL.lj* p0);
+    internal static extern char* cstringText(ATL.CSimpleStringT* p0);
     [DllImport("gcad", CallingConvention = CallingConvention.Cdecl, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
     internal static extern ATL.NativeHandle* cstringLeft(ATL.NativeHandle* p0, ATL.NativeHandle* p1, int p2);
     [DllImport("gcad", CallingConvention = CallingConvention.Cdecl, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
@@ -302,7 +302,7 @@ internal unsafe partial class Module1
     [DllImport("gcad", CallingConvention = CallingConvention.Cdecl, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
     internal static extern int gcedSSGetFirst(resbuf** p0, resbuf** p1);
     [DllImport("gcad", CallingConvention = CallingConvention.Cdecl, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern jw* objectPointerConstruct(jw* p0, GcDbObjectId* p1, GcDb.OpenMode p2, [MarshalAs(UnmanagedType.U1)] bool p3);
+    internal static extern GcDbObjectPointer* objectPointerConstruct(GcDbObjectPointer* p0, GcDbObjectId* p1, GcDb.OpenMode p2, [MarshalAs(UnmanagedType.U1)] bool p3);
     [DllImport("gcad", CallingConvention = CallingConvention.Cdecl, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
     [return: MarshalAs(UnmanagedType.U1)]
     internal static extern bool objectIdIsNull(GcDbObjectId* p0);
@@ -349,9 +349,9 @@ internal unsafe partial class Module1
     [DllImport("gcad", CallingConvention = CallingConvention.Cdecl, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
     internal static extern ATL.NativeHandle* cstringConstruct(ATL.NativeHandle* p0, char* p1);
     [DllImport("gcad", CallingConvention = CallingConvention.Cdecl, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern void simpleStringDestroy(ATL.lj* p0);
+    internal static extern void simpleStringDestroy(ATL.CSimpleStringT* p0);
     [DllImport("gcad", CallingConvention = CallingConvention.Cdecl, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern ATL.lj* simpleStringConstruct(ATL.lj* p0, ATL.IAtlStringMgr* p1);
+    internal static extern ATL.CSimpleStringT* simpleStringConstruct(ATL.CSimpleStringT* p0, ATL.IAtlStringMgr* p1);
     [DllImport("gcad", CallingConvention = CallingConvention.Cdecl, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
     internal static extern char* gcrxProductKey();
     [DllImport("gcad", CallingConvention = CallingConvention.Cdecl, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
@@ -512,13 +512,13 @@ internal unsafe partial class Module1
     [SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
     internal static extern void __security_init_cookie();
     [DllImport("gcad", CallingConvention = CallingConvention.Cdecl, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern void csq(ATL.li* p0);
+    internal static extern void csq(ATL.CStringData* p0);
     [DllImport("gcad", CallingConvention = CallingConvention.Cdecl, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern void cwm(gr* p0, int p1);
+    internal static extern void cwm(GcDMMWideStringArray* p0, int p1);
     [DllImport("gcad", CallingConvention = CallingConvention.Cdecl, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
     internal static extern void cwp(px* p0, px* p1);
     [DllImport("gcad", CallingConvention = CallingConvention.Cdecl, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern void cwr(py* p0, int p1);
+    internal static extern void cwr(GcDMMEPlotPropertyArray* p0, int p1);
     [DllImport("gcad", CallingConvention = CallingConvention.Cdecl, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
     internal static extern int chm(void* p0, ulong p1, void* p2, ulong p3);
     [DllImport("gcad", CallingConvention = CallingConvention.Cdecl, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
@@ -915,7 +915,7 @@ internal unsafe partial class Module1
     {
         cvp((std.lu*)e, (std.mf*)e);
     }
-    internal static jj* filterPtrAssign(jj* e, jj* pObject)
+    internal static GcGiPointCloudFilterPtr* filterPtrAssign(GcGiPointCloudFilterPtr* e, GcGiPointCloudFilterPtr* pObject)
     {
         baseObjectPtrConstruct((GcBaseObjectPtr*)e, *(GcRxObject**)pObject);
         var result = *(ulong*)e;
@@ -925,11 +925,11 @@ internal unsafe partial class Module1
         }
         return e;
     }
-    internal static double* doubleArrayData(hb* e)
+    internal static double* doubleArrayData(GcGeDoubleArray* e)
     {
         return *(double**)e;
     }
-    internal static double* doubleArrayData2(hb* e)
+    internal static double* doubleArrayData2(GcGeDoubleArray* e)
     {
         return *(double**)e;
     }
@@ -956,11 +956,11 @@ internal unsafe partial class Module1
     {
         return e;
     }
-    internal static GcGiPointCloudFilter* filterPtrObject(jj* e)
+    internal static GcGiPointCloudFilter* filterPtrObject(GcGiPointCloudFilterPtr* e)
     {
         return (GcGiPointCloudFilter*)(*(ulong*)e);
     }
-    internal static void filterPtrAddRef(jj* e)
+    internal static void filterPtrAddRef(GcGiPointCloudFilterPtr* e)
     {
         var result = *(ulong*)e;
         if (result != 0)
@@ -1110,7 +1110,7 @@ internal unsafe partial class Module1
             *ptResult = tLeft + tRight;
         return unchecked((int)result);
     }
-    internal static void stringDataRelease(ATL.li* e)
+    internal static void stringDataRelease(ATL.CStringData* e)
     {
         csq(e);
     }
@@ -1129,11 +1129,11 @@ internal unsafe partial class Module1
             *ptResult = tLeft + tRight;
         return unchecked((int)result);
     }
-    internal static GcDMMWideString* wideStringAt(gr* e, int index)
+    internal static GcDMMWideString* wideStringAt(GcDMMWideStringArray* e, int index)
     {
         return (GcDMMWideString*)(index * 24L + *(long*)e);
     }
-    internal static gr* wideStringArrayConstruct(gr* e)
+    internal static GcDMMWideStringArray* wideStringArrayConstruct(GcDMMWideStringArray* e)
     {
         cwm(e, 0);
         return e;
@@ -1146,11 +1146,11 @@ internal unsafe partial class Module1
         }
         return e;
     }
-    internal static GcDMMEPlotProperty* plotPropertyAt(py* e, int index)
+    internal static GcDMMEPlotProperty* plotPropertyAt(GcDMMEPlotPropertyArray* e, int index)
     {
         return (GcDMMEPlotProperty*)(index * 64L + *(long*)e);
     }
-    internal static py* plotPropertyArrayConstruct(py* e)
+    internal static GcDMMEPlotPropertyArray* plotPropertyArrayConstruct(GcDMMEPlotPropertyArray* e)
     {
         cwr(e, 0);
         return e;
@@ -1621,7 +1621,7 @@ internal unsafe partial class Module1
     }
     internal static int gcStringCompare(GcString* e, ATL.NativeHandle* csw)
     {
-        return gcStringCompare(e, cstringText((ATL.lj*)csw));
+        return gcStringCompare(e, cstringText((ATL.CSimpleStringT*)csw));
     }
     internal static void* @new(ulong __unnamed000, void* _Where, f.__clr_placement_new_t __unnamed002) => _Where;
     internal static void delete(void* A_0, void* A_1, f.__clr_placement_new_t A_2)
@@ -1681,7 +1681,7 @@ internal unsafe partial class Module1
     {
         return symbolTableGetAt((GcDbSymbolTable*)e, entryName, recordId, getErasedRecord);
     }
-    internal static void objectPointerClose(jw* e)
+    internal static void objectPointerClose(GcDbObjectPointer* e)
     {
         var result = *(GcDbObject**)e;
         if (result != null)
@@ -1690,7 +1690,7 @@ internal unsafe partial class Module1
             *(ulong*)e = (ulong)(void*)0u;
         }
     }
-    internal static void objectPointerClose2(jw* e)
+    internal static void objectPointerClose2(GcDbObjectPointer* e)
     {
         var result = *(GcDbObject**)e;
         if (result != null)
@@ -1711,15 +1711,15 @@ internal unsafe partial class Module1
     {
         return *(char**)e;
     }
-    internal static GcDbObject* objectPointerObject(jw* e)
+    internal static GcDbObject* objectPointerObject(GcDbObjectPointer* e)
     {
         return *(GcDbObject**)e;
     }
-    internal static GcDbObject* objectPointerObject2(jw* e)
+    internal static GcDbObject* objectPointerObject2(GcDbObjectPointer* e)
     {
         return *(GcDbObject**)e;
     }
-    internal static GcDbObject* objectPointerDetach(jw* e)
+    internal static GcDbObject* objectPointerDetach(GcDbObjectPointer* e)
     {
         var result = *(GcDbObject**)e;
         *(ulong*)e = (ulong)(void*)0u;
@@ -1771,11 +1771,11 @@ internal unsafe partial class Module1
         var empty = System.Windows.Int32Rect.Empty;
         return System.Windows.Interop.Imaging.CreateBitmapSourceFromHBitmap(ptr, System.IntPtr.Zero, empty, System.Windows.Media.Imaging.BitmapSizeOptions.FromEmptyOptions());
     }
-    internal static GcDbHatch* hatchPtrObject(ang* e)
+    internal static GcDbHatch* hatchPtrObject(GcDbHatchPtr* e)
     {
         return *(GcDbHatch**)e;
     }
-    internal static void hatchPtrRelease(ang* e)
+    internal static void hatchPtrRelease(GcDbHatchPtr* e)
     {
         var result = *(GcDbHatch**)e;
         if (result != null)
@@ -1784,7 +1784,7 @@ internal unsafe partial class Module1
             *(ulong*)e = (ulong)(void*)0u;
         }
     }
-    internal static ang* hatchPtrAssign(ang* e, GcDbHatch* pObject)
+    internal static GcDbHatchPtr* hatchPtrAssign(GcDbHatchPtr* e, GcDbHatch* pObject)
     {
         baseObjectPtrConstruct((GcBaseObjectPtr*)e, (GcRxObject*)pObject);
         var result = *(GcDbHatch**)e;
@@ -1794,7 +1794,7 @@ internal unsafe partial class Module1
         }
         return e;
     }
-    internal static void hatchPtrRelease2(ang* e)
+    internal static void hatchPtrRelease2(GcDbHatchPtr* e)
     {
         var result = *(GcDbHatch**)e;
         if (result != null)
@@ -1803,7 +1803,7 @@ internal unsafe partial class Module1
             *(ulong*)e = (ulong)(void*)0u;
         }
     }
-    internal static void hatchPtrAddRef(ang* e)
+    internal static void hatchPtrAddRef(GcDbHatchPtr* e)
     {
         var result = *(GcDbHatch**)e;
         if (result != null)
@@ -1862,7 +1862,7 @@ internal unsafe partial class Module1
     }
     internal static GcString* gcStringConstruct(GcString* e, ATL.NativeHandle* csw)
     {
-        gcStringConstruct(e, cstringText((ATL.lj*)csw));
+        gcStringConstruct(e, cstringText((ATL.CSimpleStringT*)csw));
         return e;
     }
     internal static CHcSessionContext* gCurSessionCtx()
@@ -2183,13 +2183,13 @@ internal unsafe partial class Module1
     [SecuritySafeCritical]
     internal static void initializeDefaultAppDomain(global::b.LanguageSupport* e)
     {
-        gcrootSet((aqh*)e, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
+        gcrootSet((gcroot*)e, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
         initializePerProcess();
     }
     [DebuggerStepThrough, SecurityCritical]
     internal static void registerUnloadEvents(global::b.LanguageSupport* e)
     {
-        gcrootSet((aqh*)e, "The C++ module failed to load during registration for the unload events.\n");
+        gcrootSet((gcroot*)e, "The C++ module failed to load during registration for the unload events.\n");
         registerModuleUninitializer(new EventHandler(onDomainUnload));
     }
     [SecurityCritical]
@@ -2248,13 +2248,13 @@ internal unsafe partial class Module1
     [SecurityCritical]
     internal static global::b.LanguageSupport* languageSupportConstruct(global::b.LanguageSupport* e)
     {
-        gcrootAlloc((aqh*)e);
+        gcrootAlloc((gcroot*)e);
         return e;
     }
     [SecurityCritical]
     internal static void languageSupportDestroy(global::b.LanguageSupport* e)
     {
-        gcrootFree((aqh*)e);
+        gcrootFree((gcroot*)e);
     }
     [SecurityCritical, ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success), DebuggerStepThrough]
     internal static void initializeLanguageSupport(global::b.LanguageSupport* e)
@@ -2263,7 +2263,7 @@ internal unsafe partial class Module1
         RuntimeHelpers.PrepareConstrainedRegions();
         try
         {
-            gcrootSet((aqh*)e, "The C++ module failed to load.\n");
+            gcrootSet((gcroot*)e, "The C++ module failed to load.\n");
             RuntimeHelpers.PrepareConstrainedRegions();
             try
             {
@@ -2281,7 +2281,7 @@ internal unsafe partial class Module1
             {
                 cleanupAfterFailure(e, ex);
             }
-            throwModuleLoadException(gcrootGet((aqh*)e), ex);
+            throwModuleLoadException(gcrootGet((gcroot*)e), ex);
         }
         catch
         {
@@ -2289,18 +2289,18 @@ internal unsafe partial class Module1
             {
                 cleanupAfterFailure(e, null);
             }
-            throwModuleLoadException(gcrootGet((aqh*)e), null);
+            throwModuleLoadException(gcrootGet((gcroot*)e), null);
         }
     }
     [SecuritySafeCritical]
-    internal static string gcrootGet(aqh* e)
+    internal static string gcrootGet(gcroot* e)
     {
         var ptr = new IntPtr(*(long*)e);
         var handle = (GCHandle)ptr;
         return (String)(handle.Target);
     }
     [DebuggerStepThrough, SecurityCritical]
-    internal static aqh* gcrootSet(aqh* e, string t)
+    internal static gcroot* gcrootSet(gcroot* e, string t)
     {
         var ptr = new IntPtr(*(long*)e);
         var handle = (GCHandle)ptr;
@@ -2308,7 +2308,7 @@ internal unsafe partial class Module1
         return e;
     }
     [SecurityCritical, DebuggerStepThrough]
-    internal static void gcrootFree(aqh* e)
+    internal static void gcrootFree(gcroot* e)
     {
         var ptr = new IntPtr(*(long*)e);
         var handle = (GCHandle)ptr;
@@ -2316,7 +2316,7 @@ internal unsafe partial class Module1
         *(ulong*)e = (ulong)(void*)0u;
     }
     [SecuritySafeCritical, DebuggerStepThrough]
-    internal static aqh* gcrootAlloc(aqh* e)
+    internal static gcroot* gcrootAlloc(gcroot* e)
     {
         var iptr = (IntPtr)GCHandle.Alloc(null);
         *(ulong*)e = (ulong)(iptr).ToPointer();

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 
 [StructLayout( LayoutKind.Sequential, Size = 8 )]
 [NativeCppClass]
-unsafe struct gr
+unsafe struct GcGeDoubleArray
 {
     private long value;
 }

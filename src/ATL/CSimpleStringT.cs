@@ -5,7 +5,7 @@ namespace ATL
 {
     [StructLayout( LayoutKind.Sequential, Size = 8 )]
     [NativeCppClass]
-    unsafe struct li
+    unsafe struct CSimpleStringT
     {
         private long value;
     }
