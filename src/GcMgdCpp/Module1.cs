@@ -609,7 +609,7 @@ internal unsafe partial class Module1
     internal static int uintMultiply(uint* piResult, uint iLeft, uint iRight)
     {
         var result = 0U;
-        if ((ulong)iLeft * iRight > 0xFFFFFFFF)
+        if ((ulong)iLeft * iRight > uint.MaxValue)
         {
             result = 2147942934U;
         }
@@ -640,7 +640,7 @@ internal unsafe partial class Module1
             _dwLastError = GetLastError();
             result = HRESULT_FROM_WIN32(_dwLastError);
         }
-        return unchecked((int)result);
+        return result;
     }
     internal static int criticalSectionTerm(ATL.CComCriticalSection* e)
     {
@@ -712,7 +712,7 @@ internal unsafe partial class Module1
     internal static ATL.CHandle* handleAssign(ATL.CHandle* e, ATL.CHandle* h)
     {
         var result = (void*)(*(ulong*)h);
-        *(ulong*)h = (ulong)(void*)0u;
+        *(ulong*)h = 0;
         *(ulong*)e = (ulong)result;
         return e;
     }
@@ -723,7 +723,7 @@ internal unsafe partial class Module1
     internal static void* handleDetach(ATL.CHandle* e)
     {
         var result = (void*)(*(ulong*)e);
-        *(ulong*)e = (ulong)(void*)0u;
+        *(ulong*)e = 0;
         return result;
     }
     internal static ATL.CAtlReleaseManagedClassFactories* releaseManagedClassFactoriesConstruct(ATL.CAtlReleaseManagedClassFactories* e)
@@ -808,7 +808,7 @@ internal unsafe partial class Module1
     }
     internal static GcDbDimension* dimensionCast(GcRxObject* inPtr)
     {
-        return (inPtr != null && isKindOf(inPtr, (GcRxClass*)dimensionDesc())) ? (GcDbDimension*)inPtr : null;
+        return (inPtr != null && isKindOf(inPtr, dimensionDesc())) ? (GcDbDimension*)inPtr : null;
     }
     internal static GcDbDimension* dimDataOwner(GcDbDimData* e)
     {
@@ -883,7 +883,7 @@ internal unsafe partial class Module1
         if (result != 0)
         {
             gcrxRelease((GcRxObject*)result);
-            *(ulong*)e = (ulong)(void*)0u;
+            *(ulong*)e = 0;
         }
     }
     internal static GcGePoint3d* gripDataPoint(GcDbGripData* e)
@@ -983,7 +983,7 @@ internal unsafe partial class Module1
     internal static int ulongAdd(ulong* ptResult, ulong tLeft, ulong tRight)
     {
         var result = 0U;
-        if (18446744073709551615 - tLeft < tRight)
+        if (ulong.MaxValue - tLeft < tRight)
         {
             result = 2147942934U;
         }
@@ -1091,7 +1091,7 @@ internal unsafe partial class Module1
             *ptResult = 0;
             return 0;
         }
-        if (18446744073709551615 / tLeft < tRight)
+        if (ulong.MaxValue / tLeft < tRight)
         {
             result = 2147942934U;
         }
@@ -1102,7 +1102,7 @@ internal unsafe partial class Module1
     internal static int intAdd(int* ptResult, int tLeft, int tRight)
     {
         var result = 0U;
-        if (tLeft < 0 ? -2147483648 - tLeft > tRight : 2147483647 - tLeft < tRight)
+        if (tLeft < 0 ? int.MinValue - tLeft > tRight : int.MaxValue - tLeft < tRight)
         {
             result = 2147942934U;
         }
@@ -1121,7 +1121,7 @@ internal unsafe partial class Module1
     internal static int uintAdd(uint* ptResult, uint tLeft, uint tRight)
     {
         var result = 0U;
-        if (4294967295 - tLeft < tRight)
+        if (uint.MaxValue - tLeft < tRight)
         {
             result = 2147942934U;
         }
@@ -1687,7 +1687,7 @@ internal unsafe partial class Module1
         if (result != null)
         {
             gcrxRelease((GcRxObject*)result);
-            *(ulong*)e = (ulong)(void*)0u;
+            *(ulong*)e = 0;
         }
     }
     internal static void objectPointerClose2(GcDbObjectPointer* e)
@@ -1696,7 +1696,7 @@ internal unsafe partial class Module1
         if (result != null)
         {
             gcrxRelease((GcRxObject*)result);
-            *(ulong*)e = (ulong)(void*)0u;
+            *(ulong*)e = 0;
         }
     }
     internal static CWpfRibbonUiService* getRibbonUiService()
@@ -1722,7 +1722,7 @@ internal unsafe partial class Module1
     internal static GcDbObject* objectPointerDetach(GcDbObjectPointer* e)
     {
         var result = *(GcDbObject**)e;
-        *(ulong*)e = (ulong)(void*)0u;
+        *(ulong*)e = 0;
         return result;
     }
     internal static void* @new(ulong __unnamed000, void* _Where, i.__clr_placement_new_t __unnamed002) => _Where;
@@ -1781,7 +1781,7 @@ internal unsafe partial class Module1
         if (result != null)
         {
             gcrxRelease((GcRxObject*)result);
-            *(ulong*)e = (ulong)(void*)0u;
+            *(ulong*)e = 0;
         }
     }
     internal static GcDbHatchPtr* hatchPtrAssign(GcDbHatchPtr* e, GcDbHatch* pObject)
@@ -1800,7 +1800,7 @@ internal unsafe partial class Module1
         if (result != null)
         {
             gcrxRelease((GcRxObject*)result);
-            *(ulong*)e = (ulong)(void*)0u;
+            *(ulong*)e = 0;
         }
     }
     internal static void hatchPtrAddRef(GcDbHatchPtr* e)
@@ -1928,7 +1928,7 @@ internal unsafe partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool lockExists()
     {
-        return (((getLockObject() != null) ? 1 : 0)) != 0;
+        return getLockObject() != null;
     }
     [SecurityCritical, DebuggerStepThrough]
     internal static void addLockRef()
@@ -1969,7 +1969,7 @@ internal unsafe partial class Module1
             enterLock();
             result = true;
         }
-        return (((result) ? 1 : 0)) != 0;
+        return result;
     }
     [SecurityCritical, DebuggerStepThrough]
     [return: MarshalAs(UnmanagedType.U1)]
@@ -1981,7 +1981,7 @@ internal unsafe partial class Module1
             exitLock();
             result = true;
         }
-        return (((result) ? 1 : 0)) != 0;
+        return result;
     }
     [SecurityCritical, DebuggerStepThrough]
     [return: MarshalAs(UnmanagedType.U1)]
@@ -1998,12 +1998,11 @@ internal unsafe partial class Module1
     [SecurityCritical, DebuggerStepThrough]
     internal static int _initatexit_m()
     {
-        var flag = true;
         var result = 0;
-        if (((((initializeLock()) ? 1 : 0)) != 0) == flag)
+        if (initializeLock())
         {
             var hglobal = Marshal.AllocHGlobal(256);
-            __onexitbegin_m = (delegate*<void>*)(EncodePointer((void*)(hglobal).ToPointer()));
+            __onexitbegin_m = (delegate*<void>*)(EncodePointer(hglobal.ToPointer()));
             __onexitend_m = __onexitbegin_m;
             __exit_list_size = 32u;
             result = 1;
@@ -2013,11 +2012,10 @@ internal unsafe partial class Module1
     [SecurityCritical, DebuggerStepThrough]
     internal static int _initatexit_app_domain()
     {
-        var flag = true;
-        if (((((initializeLock()) ? 1 : 0)) != 0) == flag)
+        if (initializeLock())
         {
             var hglobal = Marshal.AllocHGlobal(256);
-            __onexitbegin_app_domain = (delegate*<void>*)(EncodePointer((void*)(hglobal).ToPointer()));
+            __onexitbegin_app_domain = (delegate*<void>*)(EncodePointer(hglobal.ToPointer()));
             __onexitend_app_domain = __onexitbegin_app_domain;
             __exit_list_size_app_domain = 32u;
         }
@@ -2106,14 +2104,14 @@ internal unsafe partial class Module1
     [SecuritySafeCritical]
     internal static int keepAliveCallback(void* cookie)
     {
-        GC.KeepAlive((object)int.MaxValue);
+        GC.KeepAlive(int.MaxValue);
         return 0;
     }
     [return: MarshalAs(UnmanagedType.U1)]
     [SecuritySafeCritical]
     internal static bool needsInitialization()
     {
-        return 0 != ((((isSafeForManagedCode() && !initializedPerAppDomain) || (isDefaultAppDomain() && !initializedPerProcess && __scrt_current_native_startup_state == __scrt_native_startup_state.uninitialized)) ? 1 : 0));
+        return (isSafeForManagedCode() && !initializedPerAppDomain) || (isDefaultAppDomain() && !initializedPerProcess && __scrt_current_native_startup_state == __scrt_native_startup_state.uninitialized);
     }
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool isInitialized()
@@ -2218,7 +2216,7 @@ internal unsafe partial class Module1
         {
             var ifZero = Interlocked.Decrement(ref appDomainCount) == 0;
             runAppExitCallbacks();
-            if (((((ifZero) ? 1 : 0)) != 0) != false)
+            if (ifZero)
             {
                 uninitializeModule();
             }
@@ -2231,7 +2229,7 @@ internal unsafe partial class Module1
         {
             var ifZero = Interlocked.Decrement(ref appDomainCount) == 0;
             runAppExitCallbacks();
-            if (((((ifZero) ? 1 : 0)) != 0) != false)
+            if (ifZero)
             {
                 uninitializeModule();
             }
@@ -2304,7 +2302,7 @@ internal unsafe partial class Module1
     {
         var ptr = new IntPtr(*(long*)e);
         var handle = (GCHandle)ptr;
-        handle.Target = (object)t;
+        handle.Target = t;
         return e;
     }
     [SecurityCritical, DebuggerStepThrough]
@@ -2313,7 +2311,7 @@ internal unsafe partial class Module1
         var ptr = new IntPtr(*(long*)e);
         var handle = (GCHandle)ptr;
         handle.Free();
-        *(ulong*)e = (ulong)(void*)0u;
+        *(ulong*)e = 0;
     }
     [SecuritySafeCritical, DebuggerStepThrough]
     internal static gcroot* gcrootAlloc(gcroot* e)
