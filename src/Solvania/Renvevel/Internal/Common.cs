@@ -22,9 +22,9 @@ namespace Solvania.Renvevel.Internal
             while (native[2] != 0 || native[3] != 0)
             {
                 char* utf16ptr = (char*)(native + 2);
-                string test = new string(utf16ptr);
-                int len = test.Length;
-                ret.Add(test);
+                string entry = new string(utf16ptr);
+                int len = entry.Length;
+                ret.Add(entry);
                 native = (byte*)(native+2) + len*2;
             }
             return ret;
@@ -37,7 +37,7 @@ namespace Solvania.Renvevel.Internal
         }
 
         // Lays the strings out natively, each null-terminated, the list ended by an empty string
-        internal static NativeRef ConstructICollectionS(StringCollection strColl)
+        internal static NativeRef ConstructIStringCollection(StringCollection strColl)
         {
             var native = Marshal.StringToHGlobalUni(string.Concat(strColl.Cast<string>().Select(s => s + "\0")) + "\0");
             return new NativeRef(native, strColl);
@@ -50,7 +50,7 @@ namespace Solvania.Renvevel.Internal
             StringCollection strColl = stringCollectionObj as StringCollection;
             if (strColl != null)
             {
-                return ConstructICollectionS(strColl);
+                return ConstructIStringCollection(strColl);
             }
             else
             {
