@@ -2074,7 +2074,7 @@ internal unsafe partial class Module1
     }
     internal static void throwNestedModuleLoadException(Exception innerException, Exception nestedException)
     {
-        throw new global::b.ModuleLoadExceptionHandlerException("A nested exception occurred after the primary exception that caused the C++ module to fail to load.\n", innerException, nestedException);
+        throw new global::b.ModuleLoadExceptionHandlerException(global::b.ModuleLoadException.Nested, innerException, nestedException);
     }
     internal static void throwModuleLoadException(string errorMessage)
     {
